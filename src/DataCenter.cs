@@ -1,0 +1,5 @@
+public class DataCenter : SingletonNoMono<DataCenter>
+{
+    public PlayerDataHandle PlayerData = new();
+    public PassDataHandle PassData = new();
+}

@@ -1,0 +1,12 @@
+namespace EnumDataDef
+{
+    public enum AudioType
+    {
+        Sound
+    }
+
+    public enum TipType
+    {
+        Confirm
+    }
+}

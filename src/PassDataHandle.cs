@@ -1,0 +1,5 @@
+public class PassDataHandle
+{
+    public int curUnlockPass;
+    public int curGamePass;
+}

@@ -1,0 +1,3 @@
+using EnumDataDef;
+
+public record TipData(TipType type, string content);
